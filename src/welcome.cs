@@ -2,6 +2,10 @@ using UnityEngine;
 
 public partial class welcome : MonoBehaviour  
 {
+	public AudioSource music;
+	Object[] images;
+	Texture2D curTexture;
+	int curFrame = -1;
 	// Use this for initialization
 	void Start ()  
 	{
