@@ -1,6 +1,6 @@
 using UnityEngine;  
 
-public partial class welcome : MonoBehaviour  
+public class welcome : MonoBehaviour  
 {
 	public AudioSource music;
 	Object[] images;
