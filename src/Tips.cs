@@ -12,8 +12,8 @@ public class Tips : MonoBehaviour
 	{  
 		// GUI.color persists for later OnGUI drawing, so all boxes render cyan.
 		GUI.color = Color.cyan;
-		GUILayout.Box("w,s,a,d 前后左右,space 跳",new GUILayoutOption[0]);
-		GUILayout.Box("Exc 退出",new GUILayoutOption[0]);
+		GUILayout.Box("w,s,a,d 前后左右,space 跳");
+		GUILayout.Box("Exc 退出");
 	}  
 	void Update() 
 	{

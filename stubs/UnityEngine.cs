@@ -17,14 +17,13 @@ static class Resources
 record Texture2D(int width, int height);
 record Rect(float x, float y, float width, float height);
 enum Color { white, cyan }
-class GUILayoutOption { }
 enum KeyCode { Escape }
 static class GUI
 {
 	public static Color color;
 	public static void DrawTexture(Rect position, Texture2D image) => WriteLine(position);
 }
-static class GUILayout { public static void Box(string text, GUILayoutOption[] options) => WriteLine($"{GUI.color} {text}"); }
+static class GUILayout { public static void Box(string text) => WriteLine($"{GUI.color} {text}"); }
 static class Input { public static bool GetKeyDown(KeyCode key) => ReadLine() == key + ""; }
 static class Application
 {
